@@ -63,7 +63,7 @@ public static class Voorbeeld
             case "drag":
                 return "Use: tap N, tap N DX DY, hold N, drag DX DY.";
         }
-        return Knop(woorden[0], getallen) ? null : "No button calls '" + woorden[0] + "'.";
+        return Knop(woorden[0], getallen) ? null : "No button calls '" + regel.Trim() + "'.";
     }
 
     /// <summary>Presses piece N and lets go one frame later, DX, DY pixels away.</summary>
