@@ -104,7 +104,8 @@ public static class Voorbeeld
         foreach (MonoBehaviour script in Motor.Scripts)
         {
             MethodInfo methode = script.GetType().GetMethod(naam, BindingFlags.Public | BindingFlags.Instance);
-            if (methode == null || methode.GetParameters().Length != getallen.Length || methode.ReturnType != typeof(void)) { continue; }
+            if (methode == null || methode.ReturnType != typeof(void) || methode.GetParameters().Length != getallen.Length
+                || methode.GetParameters().Any(p => p.ParameterType != typeof(int))) { continue; }
             methode.Invoke(script, BindingFlags.DoNotWrapExceptions, null, getallen.Cast<object>().ToArray(), null);
             return true;
         }
