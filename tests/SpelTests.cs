@@ -270,7 +270,6 @@ public class SpelTests : IDisposable
 
         UnityEngine.Random.InitState(0);
         Advertisement.SpelId = "een eerder niveau";
-        SceneManager.LoadScene(Tafereel.Naam);
         Start(BijnaKlaar(5, 1, 33, 13));
         Assert.Equal("een eerder niveau", Advertisement.SpelId);
         Voorbeeld.Tik(1);
