@@ -26,6 +26,10 @@ public class Purchaser : MonoBehaviour, IStoreListener
         {       
             InitializePurchasing();
         }
+        else
+        {
+            OnInitialized(m_StoreController, m_StoreExtensionProvider);
+        }
     }
 
     
