@@ -201,7 +201,7 @@ public class SpelOpzet : MonoBehaviour
         {
 
             float grootte = 1.333f;
-            float locaErStraks = 1.95f;
+            float afstandVlak = 1.95f;
 
 
             for (int i = 1; i < 97; i++)
@@ -209,20 +209,20 @@ public class SpelOpzet : MonoBehaviour
                 SchijfArray[i].transform.localScale = new Vector3(grootte, 0.1f, grootte);
             }
             // BOVEN
-            SchijfArray[1].transform.localPosition = new Vector3(-grootte, -grootte, locaErStraks);
-            SchijfArray[2].transform.localPosition = new Vector3(0f, -grootte, locaErStraks);
-            SchijfArray[3].transform.localPosition = new Vector3(grootte, -grootte, locaErStraks);
+            SchijfArray[1].transform.localPosition = new Vector3(-grootte, -grootte, afstandVlak);
+            SchijfArray[2].transform.localPosition = new Vector3(0f, -grootte, afstandVlak);
+            SchijfArray[3].transform.localPosition = new Vector3(grootte, -grootte, afstandVlak);
             SchijfArray[4].SetActive(false);
 
-            SchijfArray[5].transform.localPosition = new Vector3(-grootte, 0f, locaErStraks);
-            SchijfArray[6].transform.localPosition = new Vector3(0f, 0f, locaErStraks);
-            SchijfArray[7].transform.localPosition = new Vector3(grootte, 0f, locaErStraks);
+            SchijfArray[5].transform.localPosition = new Vector3(-grootte, 0f, afstandVlak);
+            SchijfArray[6].transform.localPosition = new Vector3(0f, 0f, afstandVlak);
+            SchijfArray[7].transform.localPosition = new Vector3(grootte, 0f, afstandVlak);
             SchijfArray[8].SetActive(false);
 
 
-            SchijfArray[9].transform.localPosition = new Vector3(-grootte, grootte, locaErStraks);
-            SchijfArray[10].transform.localPosition = new Vector3(0f, grootte, locaErStraks);
-            SchijfArray[11].transform.localPosition = new Vector3(grootte, grootte, locaErStraks);
+            SchijfArray[9].transform.localPosition = new Vector3(-grootte, grootte, afstandVlak);
+            SchijfArray[10].transform.localPosition = new Vector3(0f, grootte, afstandVlak);
+            SchijfArray[11].transform.localPosition = new Vector3(grootte, grootte, afstandVlak);
 
             for (int i = 12; i < 17; i++)
             {
@@ -230,20 +230,20 @@ public class SpelOpzet : MonoBehaviour
             }
             // NAAR ACHTEREN
 
-            SchijfArray[17].transform.localPosition = new Vector3(-grootte, locaErStraks, grootte);
-            SchijfArray[18].transform.localPosition = new Vector3(0f, locaErStraks, grootte);
-            SchijfArray[19].transform.localPosition = new Vector3(grootte, locaErStraks, grootte);
+            SchijfArray[17].transform.localPosition = new Vector3(-grootte, afstandVlak, grootte);
+            SchijfArray[18].transform.localPosition = new Vector3(0f, afstandVlak, grootte);
+            SchijfArray[19].transform.localPosition = new Vector3(grootte, afstandVlak, grootte);
             SchijfArray[20].SetActive(false);
 
-            SchijfArray[21].transform.localPosition = new Vector3(-grootte, locaErStraks, 0f);
-            SchijfArray[22].transform.localPosition = new Vector3(0f, locaErStraks, 0f);
-            SchijfArray[23].transform.localPosition = new Vector3(grootte, locaErStraks, 0f);
+            SchijfArray[21].transform.localPosition = new Vector3(-grootte, afstandVlak, 0f);
+            SchijfArray[22].transform.localPosition = new Vector3(0f, afstandVlak, 0f);
+            SchijfArray[23].transform.localPosition = new Vector3(grootte, afstandVlak, 0f);
             SchijfArray[24].SetActive(false);
 
 
-            SchijfArray[25].transform.localPosition = new Vector3(-grootte, locaErStraks, -grootte);
-            SchijfArray[26].transform.localPosition = new Vector3(0f, locaErStraks, -grootte);
-            SchijfArray[27].transform.localPosition = new Vector3(grootte, locaErStraks, -grootte);
+            SchijfArray[25].transform.localPosition = new Vector3(-grootte, afstandVlak, -grootte);
+            SchijfArray[26].transform.localPosition = new Vector3(0f, afstandVlak, -grootte);
+            SchijfArray[27].transform.localPosition = new Vector3(grootte, afstandVlak, -grootte);
 
             for (int i = 28; i < 33; i++)
             {
@@ -251,60 +251,60 @@ public class SpelOpzet : MonoBehaviour
             }
             // NAAR RECHTER VLAK
 
-            SchijfArray[33].transform.localPosition = new Vector3(locaErStraks, grootte, grootte);
-            SchijfArray[34].transform.localPosition = new Vector3(locaErStraks, 0f, grootte);
-            SchijfArray[35].transform.localPosition = new Vector3(locaErStraks, -grootte, grootte);
+            SchijfArray[33].transform.localPosition = new Vector3(afstandVlak, grootte, grootte);
+            SchijfArray[34].transform.localPosition = new Vector3(afstandVlak, 0f, grootte);
+            SchijfArray[35].transform.localPosition = new Vector3(afstandVlak, -grootte, grootte);
             SchijfArray[36].SetActive(false);
 
-            SchijfArray[37].transform.localPosition = new Vector3(locaErStraks, grootte, 0f);
-            SchijfArray[38].transform.localPosition = new Vector3(locaErStraks, 0f, 0f);
-            SchijfArray[39].transform.localPosition = new Vector3(locaErStraks, -grootte, 0f);
+            SchijfArray[37].transform.localPosition = new Vector3(afstandVlak, grootte, 0f);
+            SchijfArray[38].transform.localPosition = new Vector3(afstandVlak, 0f, 0f);
+            SchijfArray[39].transform.localPosition = new Vector3(afstandVlak, -grootte, 0f);
             SchijfArray[40].SetActive(false);
 
 
-            SchijfArray[41].transform.localPosition = new Vector3(locaErStraks, grootte, -grootte);
-            SchijfArray[42].transform.localPosition = new Vector3(locaErStraks, 0f, -grootte);
-            SchijfArray[43].transform.localPosition = new Vector3(locaErStraks, -grootte, -grootte);
+            SchijfArray[41].transform.localPosition = new Vector3(afstandVlak, grootte, -grootte);
+            SchijfArray[42].transform.localPosition = new Vector3(afstandVlak, 0f, -grootte);
+            SchijfArray[43].transform.localPosition = new Vector3(afstandVlak, -grootte, -grootte);
 
             for (int i = 44; i < 49; i++)
             {
                 SchijfArray[i].SetActive(false);
             }
             // ONDEREEN 
-            SchijfArray[49].transform.localPosition = new Vector3(grootte, -locaErStraks, grootte);
-            SchijfArray[50].transform.localPosition = new Vector3(0f, -locaErStraks, grootte);
-            SchijfArray[51].transform.localPosition = new Vector3(-grootte, -locaErStraks, grootte);
+            SchijfArray[49].transform.localPosition = new Vector3(grootte, -afstandVlak, grootte);
+            SchijfArray[50].transform.localPosition = new Vector3(0f, -afstandVlak, grootte);
+            SchijfArray[51].transform.localPosition = new Vector3(-grootte, -afstandVlak, grootte);
             SchijfArray[52].SetActive(false);
 
-            SchijfArray[53].transform.localPosition = new Vector3(grootte, -locaErStraks, 0f);
-            SchijfArray[54].transform.localPosition = new Vector3(0f, -locaErStraks, 0f);
-            SchijfArray[55].transform.localPosition = new Vector3(-grootte, -locaErStraks, 0f);
+            SchijfArray[53].transform.localPosition = new Vector3(grootte, -afstandVlak, 0f);
+            SchijfArray[54].transform.localPosition = new Vector3(0f, -afstandVlak, 0f);
+            SchijfArray[55].transform.localPosition = new Vector3(-grootte, -afstandVlak, 0f);
             SchijfArray[56].SetActive(false);
 
 
-            SchijfArray[57].transform.localPosition = new Vector3(grootte, -locaErStraks, -grootte);
-            SchijfArray[58].transform.localPosition = new Vector3(0f, -locaErStraks, -grootte);
-            SchijfArray[59].transform.localPosition = new Vector3(-grootte, -locaErStraks, -grootte);
+            SchijfArray[57].transform.localPosition = new Vector3(grootte, -afstandVlak, -grootte);
+            SchijfArray[58].transform.localPosition = new Vector3(0f, -afstandVlak, -grootte);
+            SchijfArray[59].transform.localPosition = new Vector3(-grootte, -afstandVlak, -grootte);
 
             for (int i = 60; i < 65; i++)
             {
                 SchijfArray[i].SetActive(false);
             }
             // NAAR VOOR
-            SchijfArray[65].transform.localPosition = new Vector3(-locaErStraks, -grootte, grootte);
-            SchijfArray[66].transform.localPosition = new Vector3(-locaErStraks, 0f, grootte);
-            SchijfArray[67].transform.localPosition = new Vector3(-locaErStraks, grootte, grootte);
+            SchijfArray[65].transform.localPosition = new Vector3(-afstandVlak, -grootte, grootte);
+            SchijfArray[66].transform.localPosition = new Vector3(-afstandVlak, 0f, grootte);
+            SchijfArray[67].transform.localPosition = new Vector3(-afstandVlak, grootte, grootte);
             SchijfArray[68].SetActive(false);
 
-            SchijfArray[69].transform.localPosition = new Vector3(-locaErStraks, -grootte, 0f);
-            SchijfArray[70].transform.localPosition = new Vector3(-locaErStraks, 0f, 0f);
-            SchijfArray[71].transform.localPosition = new Vector3(-locaErStraks, grootte, 0f);
+            SchijfArray[69].transform.localPosition = new Vector3(-afstandVlak, -grootte, 0f);
+            SchijfArray[70].transform.localPosition = new Vector3(-afstandVlak, 0f, 0f);
+            SchijfArray[71].transform.localPosition = new Vector3(-afstandVlak, grootte, 0f);
             SchijfArray[72].SetActive(false);
 
 
-            SchijfArray[73].transform.localPosition = new Vector3(-locaErStraks, -grootte, -grootte);
-            SchijfArray[74].transform.localPosition = new Vector3(-locaErStraks, 0f, -grootte);
-            SchijfArray[75].transform.localPosition = new Vector3(-locaErStraks, grootte, -grootte);
+            SchijfArray[73].transform.localPosition = new Vector3(-afstandVlak, -grootte, -grootte);
+            SchijfArray[74].transform.localPosition = new Vector3(-afstandVlak, 0f, -grootte);
+            SchijfArray[75].transform.localPosition = new Vector3(-afstandVlak, grootte, -grootte);
 
             for (int i = 76; i < 81; i++)
             {
@@ -312,20 +312,20 @@ public class SpelOpzet : MonoBehaviour
             }
 
             // BINNENKIJKEN 
-            SchijfArray[81].transform.localPosition = new Vector3(-grootte, grootte, -locaErStraks);
-            SchijfArray[82].transform.localPosition = new Vector3(0f, grootte, -locaErStraks);
-            SchijfArray[83].transform.localPosition = new Vector3(grootte, grootte, -locaErStraks);
+            SchijfArray[81].transform.localPosition = new Vector3(-grootte, grootte, -afstandVlak);
+            SchijfArray[82].transform.localPosition = new Vector3(0f, grootte, -afstandVlak);
+            SchijfArray[83].transform.localPosition = new Vector3(grootte, grootte, -afstandVlak);
             SchijfArray[84].SetActive(false);
 
-            SchijfArray[85].transform.localPosition = new Vector3(-grootte, 0f, -locaErStraks);
-            SchijfArray[86].transform.localPosition = new Vector3(0f, 0f, -locaErStraks);
-            SchijfArray[87].transform.localPosition = new Vector3(grootte, 0f, -locaErStraks);
+            SchijfArray[85].transform.localPosition = new Vector3(-grootte, 0f, -afstandVlak);
+            SchijfArray[86].transform.localPosition = new Vector3(0f, 0f, -afstandVlak);
+            SchijfArray[87].transform.localPosition = new Vector3(grootte, 0f, -afstandVlak);
             SchijfArray[88].SetActive(false);
 
 
-            SchijfArray[89].transform.localPosition = new Vector3(-grootte, -grootte, -locaErStraks);
-            SchijfArray[90].transform.localPosition = new Vector3(0f, -grootte, -locaErStraks);
-            SchijfArray[91].transform.localPosition = new Vector3(grootte, -grootte, -locaErStraks);
+            SchijfArray[89].transform.localPosition = new Vector3(-grootte, -grootte, -afstandVlak);
+            SchijfArray[90].transform.localPosition = new Vector3(0f, -grootte, -afstandVlak);
+            SchijfArray[91].transform.localPosition = new Vector3(grootte, -grootte, -afstandVlak);
 
             for (int i = 92; i < 97; i++)
             {
