@@ -137,9 +137,9 @@ public class Purchaser : MonoBehaviour, IStoreListener
         
         m_StoreController = controller;
         m_StoreExtensionProvider = extensions;
-        TextGR200.text = "DONATE " + m_StoreController.products.WithID("noads200").metadata.localizedPriceString + " AND REMOVE ALL ADS. THANKS!!!";
-        TextGR400.text = "DONATE " + m_StoreController.products.WithID("noads400").metadata.localizedPriceString + " AND REMOVE ALL ADS. THANKS!!!";
-        TextGR800.text = "DONATE " + m_StoreController.products.WithID("noads800").metadata.localizedPriceString + " AND REMOVE ALL ADS. THANKS!!!";
+        TextGR200.text = "DONATE " + m_StoreController.products.WithID(GeenReclame200).metadata.localizedPriceString + " AND REMOVE ALL ADS. THANKS!!!";
+        TextGR400.text = "DONATE " + m_StoreController.products.WithID(GeenReclame400).metadata.localizedPriceString + " AND REMOVE ALL ADS. THANKS!!!";
+        TextGR800.text = "DONATE " + m_StoreController.products.WithID(GeenReclame800).metadata.localizedPriceString + " AND REMOVE ALL ADS. THANKS!!!";
     }
 
 
